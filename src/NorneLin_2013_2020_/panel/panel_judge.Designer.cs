@@ -290,7 +290,7 @@ namespace NorneLin
             // panel_JudgeMe
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(metroPanel1);
             this.Controls.Add(this.panel2);
             this.Name = "panel_JudgeMe";

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace NorneLin
+{
+    public class EntryNumber1 : UserControl
+    {
+    }
+}
