@@ -76,7 +76,7 @@ namespace NorneLin.Tests
         public void StartJudgingLeavesARowThatIsNotCollapsed()
         {
             panel_JudgeMe judge = new panel_JudgeMe();
-            EntryNumber1[] rows = PressStartJudging(judge, out bool dialogShown, r => r[0].Size = new Size(300, 112));
+            EntryNumber1[] rows = PressStartJudging(judge, out _, r => r[0].Size = new Size(300, 112));
             Assert.Equal(new Size(300, 112), rows[0].Size);
             Assert.All(rows.Skip(1), row => Assert.Equal(new Size(880, 112), row.Size));
             judge.FindForm().Close();
