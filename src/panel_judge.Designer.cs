@@ -138,7 +138,7 @@ namespace NorneLin
             this.addEntry_btn.Text = "Start Judging";
             this.addEntry_btn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.addEntry_btn.UseVisualStyleBackColor = true;
-            this.addEntry_btn.Click += new System.EventHandler(this.button8_Click);
+            this.addEntry_btn.Click += new System.EventHandler(this.addEntry_btn_Click);
             // 
             // label2
             // 

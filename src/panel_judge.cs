@@ -11,7 +11,7 @@ namespace NorneLin
         {
             InitializeComponent();
         }
-        private void button8_Click(object sender, EventArgs e)
+        private void addEntry_btn_Click(object sender, EventArgs e)
         {
             addEntry_btn.Hide();
             label4.Show();
