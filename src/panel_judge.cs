@@ -15,8 +15,7 @@ namespace NorneLin
         {
             addEntry_btn.Hide();
             label4.Show();
-            RegisterSoftware rs = new RegisterSoftware();
-            rs.ShowDialog();
+            new RegisterSoftware().ShowDialog();
             try {
                 if (entryNumber11.Width == 10 && entryNumber11.Height == 112)
                 {
